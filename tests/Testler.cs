@@ -16,7 +16,7 @@ public class Testler
             betik.sonuc.text = cevap.ToString();
             betik.CevapKontrol();
             Assert.Equal("DOĞRU", betik.doyalnıs.text);
-            betik.sonuc.text = (cevap + 1).ToString();
+            betik.sonuc.text = i == 0 ? "" : (cevap + 1).ToString();
             betik.CevapKontrol();
             Assert.Equal("YALNIŞ", betik.doyalnıs.text);
             betik.yenisoru();

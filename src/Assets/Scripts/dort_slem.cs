@@ -24,7 +24,7 @@ public class dortıslem : MonoBehaviour
     }
     public void CevapKontrol()
     {
-        if (int.Parse(sonuc.text) == ıslemsonucu)
+        if (int.TryParse(sonuc.text, out int cevap) && cevap == ıslemsonucu)
         {
             doyalnıs.text = "DOĞRU";
         }
