@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the members the script uses.
+// Stand-in for the Unity engine.
 namespace UnityEngine
 {
     public class MonoBehaviour
